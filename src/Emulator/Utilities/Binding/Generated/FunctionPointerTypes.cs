@@ -1,5 +1,4 @@
 using System;
-using System.Dynamic;
 using System.Runtime.InteropServices;
 
 namespace Pelvito.Renode.Utilities.Binding
